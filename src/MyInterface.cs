@@ -1,0 +1,5 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+namespace WpfApplication3
+{	public interface MyInterface {		string Type { get; }	}}
