@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Markup;
+using System.Windows.Media;
 
 [assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls")]
 namespace Telerik.Windows.Controls
@@ -56,6 +57,7 @@ namespace Telerik.Windows.Controls
 			var border = new FrameworkElementFactory(typeof(Border));
 			border.SetValue(Border.BackgroundProperty, new TemplateBindingExtension(BackgroundProperty));
 			var dock = new FrameworkElementFactory(typeof(DockPanel));
+			dock.SetValue(Panel.BackgroundProperty, Brushes.Transparent); // the whole tile takes the double-click
 			var header = new FrameworkElementFactory(typeof(ContentPresenter));
 			header.SetValue(ContentPresenter.ContentSourceProperty, "Header");
 			header.SetValue(DockPanel.DockProperty, Dock.Top);
