@@ -26,24 +26,24 @@ namespace WpfApplication3
 			if (container.TileState == TileViewItemState.Maximized) {
 				switch ((container.Content as MyInterface).Type) {
 					case "One":
-						maximizedItemTileView.ItemsSource = new List<object>(new object[] {
+						maximizedItemTileView.ItemsSource = new List<object> {
 							new UserControl1()
-						});
+						};
 						break;
 					case "Two":
-						maximizedItemTileView.ItemsSource = new List<object>(new object[] {
+						maximizedItemTileView.ItemsSource = new List<object> {
 							new UserControl2()
-						});
+						};
 						break;
 					case "Three":
-						maximizedItemTileView.ItemsSource = new List<object>(new object[] {
+						maximizedItemTileView.ItemsSource = new List<object> {
 							new UserControl3()
-						});
+						};
 						break;
 					case "Four":
-						maximizedItemTileView.ItemsSource = new List<object>(new object[] {
+						maximizedItemTileView.ItemsSource = new List<object> {
 							new UserControl4()
-						});
+						};
 						break;
 				}
 				
